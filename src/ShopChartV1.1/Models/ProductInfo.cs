@@ -1,0 +1,6 @@
+namespace ShopChart.Models
+{
+    public class ProductInfo
+    {
+    }
+}
