@@ -1,0 +1,1 @@
+<%@ Application Inherits="ShopChart.MvcApplication" Language="C#" %>
