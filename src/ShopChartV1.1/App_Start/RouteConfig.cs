@@ -10,7 +10,7 @@ namespace ShopChart
             routes.MapRoute(
                 name: "Default",
                 url: "{controller}/{action}/{id}",
-                defaults: new { action = "Index", id = UrlParameter.Optional }
+                defaults: new { controller = "UserAccount", action = "Index", id = UrlParameter.Optional }
             );
         }
     }
